@@ -7,7 +7,7 @@ namespace draveVik
 {
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [Guid("46FDD3B1-BE6F-4301-A4B4-42F1DAC51E82")]
-    [ComSourceInterfaces(typeof(IuicTableToolbarEvents))]
+    [ComSourceInterfaces(typeof(IuicInitToolbarEvents))]
     public partial class syledorInitToolbar : UserControl, IuicInitToolbar
     {
         public syledorInitToolbar()
