@@ -512,7 +512,8 @@ namespace draveVik
         /// </summary>
         private void update_toolbar()
         {
-            m_tool_strip.Items.Clear();
+            // one by one: under Mono, Clear() leaves the hosted ComboBoxes out of the strip for good
+            while (m_tool_strip.Items.Count > 0) m_tool_strip.Items.RemoveAt(0);
 
             m_tool_strip.Items.Add(m_type_combo);
 

@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using NUnit.Framework;
 using draveVik.Stubs;
 
@@ -12,7 +13,10 @@ namespace draveVik.Tests
         [Test]
         public void TypesFollowTheModeAndTheTranslatedLabels()
         {
-            IuicCommandToolbar bar = new syledorCommandToolbar();
+            syledorCommandToolbar control = new syledorCommandToolbar();
+            IuicCommandToolbar bar = control;
+            ToolStrip strip = (ToolStrip)control.Controls[0];
+            AssertCombosInStrip(strip);
             bar.ShowCommand(false);
             Assert.AreEqual(CommandItemType.CIT_PARAM, bar.ItemType);
             bar.ItemType = CommandItemType.CIT_TABLE;
@@ -21,6 +25,7 @@ namespace draveVik.Tests
             bar.ShowCommand(true);
             bar.ItemType = CommandItemType.CIT_TABLE;
             Assert.AreEqual(CommandItemType.CIT_TABLE, bar.ItemType);
+            AssertCombosInStrip(strip);
 
             bar.TranslateTypes("Parametr", "Prikaz", "Struktura", "Tabulka");
             foreach (CommandItemType kind in Kinds)
@@ -28,6 +33,14 @@ namespace draveVik.Tests
                 bar.ItemType = kind;
                 Assert.AreEqual(kind, bar.ItemType);
             }
+        }
+
+        static void AssertCombosInStrip(ToolStrip strip)
+        {
+            strip.PerformLayout();
+            foreach (ToolStripItem item in strip.Items)
+                if (item is ToolStripComboBox)
+                    Assert.AreSame(strip, ((ToolStripComboBox)item).ComboBox.Parent, item.Name);
         }
 
         [Test]
