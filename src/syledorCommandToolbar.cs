@@ -55,7 +55,7 @@ namespace draveVik
         void IuicCommandToolbar.TranslateTypes(string a_s_parameter, string a_s_command, string a_s_structure, string a_s_table)
         {
             // An empty string keeps the current label. Refilling clears the type selection, and
-            // set_type then selects entry 0 again.
+            // set_type then selects the current type again.
             if (a_s_parameter.Length > 0) m_s_type_parameter = a_s_parameter;
             if (a_s_command.Length   > 0) m_s_type_command   = a_s_command;
             if (a_s_structure.Length > 0) m_s_type_structure = a_s_structure;
@@ -498,11 +498,9 @@ namespace draveVik
 
         private void set_type(CommandItemType a_e_type)
         {
-            // a_e_type is not read: this always selects entry 0 of m_type_combo, which is sorted,
-            // so it picks the alphabetically first label. With the default labels in command mode
-            // that is "Command"; outside command mode the parameter label is the only entry. The
-            // SelectedIndexChanged handler then sets m_e_item_type and rebuilds the strip.
-            m_type_combo.SelectedIndex = 0;
+            // Selects a_e_type's label through ItemType; the SelectedIndexChanged handler then sets
+            // m_e_item_type and rebuilds the strip.
+            ((IuicCommandToolbar)this).ItemType = a_e_type;
         }
 
         /// <summary>

@@ -26,6 +26,11 @@ namespace draveVik
         /// </summary>
         private Dictionary<string, string> m_param_list = new Dictionary<string, string>();
 
+        /// <summary>
+        /// False only while SetComboBoxItemName selects without telling the host.
+        /// </summary>
+        private bool m_b_fire_event = true;
+
         void IuicInitToolbar.Translate(string a_s_title, string a_s_add_button, string a_s_delete_button)
         {
             m_init_label.Text = a_s_title;
@@ -153,8 +158,10 @@ namespace draveVik
         void IuicInitToolbar.SetComboBoxItemName(string a_s_name, bool a_b_fire_event)
         {
             int i_index = this.m_init_combo.FindStringExact(a_s_name);
+            m_b_fire_event = a_b_fire_event;
             if (i_index >= 0 && i_index < m_init_combo.Items.Count)
                 this.m_init_combo.SelectedIndex = i_index;
+            m_b_fire_event = true;
         }
 
         private bool debug_click(ToolStripButton a_p_button)
@@ -262,8 +269,8 @@ namespace draveVik
         private void m_init_combo_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The host receives the display name, not the id. This also runs for selection changes
-            // made from code, such as in update_selection.
-            if (this.OnComboChange != null)
+            // made from code, such as in update_selection, but not while m_b_fire_event is false.
+            if (this.OnComboChange != null && m_b_fire_event)
                 OnComboChange(m_init_combo.Text);
             update_add_button();
         }

@@ -48,7 +48,8 @@ namespace draveVik
                 append_item(param);
             }
             // Select the first object
-            this.mComboColumn.SelectedIndex = 0;
+            if (this.mComboColumn.Items.Count > 0)
+                this.mComboColumn.SelectedIndex = 0;
         }
 
         void IuicTableToolbar.AddSingle(string a_s_items)
@@ -171,8 +172,8 @@ namespace draveVik
         {
             string[] item = a_s_item.Split('|');
             // Fields after the second are ignored, and lines with an empty id or name are skipped.
-            // An id already present makes Dictionary.Add throw.
-            if (item.Length >= 2 && item[0].Length > 0 && item[1].Length > 0)
+            // A repeated id is ignored and keeps its first name.
+            if (item.Length >= 2 && item[0].Length > 0 && item[1].Length > 0 && !m_param_list.ContainsKey(item[0]))
             {
                 m_param_list.Add(item[0],item[1]);
                 mComboColumn.Items.Add(item[1]);

@@ -23,11 +23,13 @@ namespace draveVik.Tests
             Assert.AreEqual(CommandItemType.CIT_PARAM, bar.ItemType);
 
             bar.ShowCommand(true);
+            Assert.AreEqual(CommandItemType.CIT_PARAM, bar.ItemType);
             bar.ItemType = CommandItemType.CIT_TABLE;
             Assert.AreEqual(CommandItemType.CIT_TABLE, bar.ItemType);
             AssertCombosInStrip(strip);
 
             bar.TranslateTypes("Parametr", "Prikaz", "Struktura", "Tabulka");
+            Assert.AreEqual(CommandItemType.CIT_TABLE, bar.ItemType);
             foreach (CommandItemType kind in Kinds)
             {
                 bar.ItemType = kind;

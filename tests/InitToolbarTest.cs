@@ -52,7 +52,10 @@ namespace draveVik.Tests
             Assert.IsTrue(bar.DbgClick(3));
             bar.DisableTool(3, true);
             Assert.IsFalse(bar.DbgClick(3));
-            CollectionAssert.AreEqual(new string[] { "OnComboChange Alpha", "OnComboChange Beta", "OnAdd", "OnDelete" }, sink.Calls);
+            bar.SetComboBoxItemName("Alpha", false);
+            Assert.IsFalse(bar.DbgClick(2));
+            bar.SetComboBoxItemName("Beta", true);
+            CollectionAssert.AreEqual(new string[] { "OnComboChange Alpha", "OnComboChange Beta", "OnAdd", "OnDelete", "OnComboChange Beta" }, sink.Calls);
         }
     }
 }

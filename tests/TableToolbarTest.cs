@@ -14,7 +14,8 @@ namespace draveVik.Tests
             Sink sink = new Sink();
             ConnectionPoint.Advise(control, sink);
 
-            bar.AddComboBoxItems("c3|Price\n\nno bar\nc1|Id\nc2|Name\n");
+            bar.AddComboBoxItems("no bar\n");
+            bar.AddComboBoxItems("c3|Price\n\nno bar\nc1|Id\nc1|Other\nc2|Name\n");
             Assert.AreEqual("Id", bar.ComboBoxItemName);
             Assert.AreEqual("c1", bar.ComboBoxItemID);
             Assert.IsFalse(bar.DbgClick(2));
