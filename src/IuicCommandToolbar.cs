@@ -1,6 +1,4 @@
 namespace draveVik {
-    using System.Linq;
-
     using System.Runtime.InteropServices;
 
     /// <summary>

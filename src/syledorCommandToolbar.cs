@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
@@ -351,8 +350,6 @@ namespace draveVik
 
         Boolean IuicCommandToolbar.DbgSelectFunction(string a_s_name)
         {
-            string l_s_func; m_function_list.TryGetValue(a_s_name, out l_s_func);
-
             // Matches a display name, not an id. Selecting here goes through the change handler,
             // so the host gets OnChangeFunction just as for a user pick.
             int l_i_index = "none" == a_s_name ? 0 : m_func_combo.FindStringExact(a_s_name);
@@ -411,13 +408,13 @@ namespace draveVik
 
             if (OnChangeFunction != null)
             {
-                string l_s_name = "none";
-                string l_s_func = m_func_combo.Text;
+                string l_s_id = "none";
+                string l_s_name = m_func_combo.Text;
                 foreach (KeyValuePair<string, string> l_o_pair in m_function_list)
                 {
-                    if (l_o_pair.Value == l_s_func)
+                    if (l_o_pair.Value == l_s_name)
                     {
-                        l_s_name = l_o_pair.Key;
+                        l_s_id = l_o_pair.Key;
                         break;
                     }
                 }
@@ -425,10 +422,10 @@ namespace draveVik
                 // m_s_function holds the last id reported, so the event fires only on a real
                 // change. It is updated after the handler returns, and not at all when nobody is
                 // subscribed.
-                if (m_s_function != l_s_name)
+                if (m_s_function != l_s_id)
                 {
-                    OnChangeFunction(l_s_name);
-                    m_s_function = l_s_name;
+                    OnChangeFunction(l_s_id);
+                    m_s_function = l_s_id;
                 }
             }
         }
