@@ -72,11 +72,11 @@ namespace draveVik
             get
             {
                 string s_display_name = this.m_init_combo.Text;
-                foreach (KeyValuePair<string, string> diag in m_param_list)
+                foreach (KeyValuePair<string, string> pair in m_param_list)
                 {
-                    if (diag.Value == s_display_name)
+                    if (pair.Value == s_display_name)
                     {
-                        return diag.Key;
+                        return pair.Key;
                     }
                 }
                 return "";

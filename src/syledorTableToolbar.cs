@@ -22,7 +22,7 @@ namespace draveVik
         /// Maps item id to display name. The combo box holds only the names, in sorted order, so
         /// list positions differ from insertion order.
         /// </summary>
-        private Dictionary<string, string> m_param_list = new Dictionary<string, string>();
+        private Dictionary<string, string> m_column_list = new Dictionary<string, string>();
 
         void IuicTableToolbar.Translate(string a_s_title, string a_s_add_button, string a_s_delete_button)
         {
@@ -35,17 +35,17 @@ namespace draveVik
         void IuicTableToolbar.CleanComboBox()
         {
             mComboColumn.Items.Clear();
-            m_param_list.Clear();
+            m_column_list.Clear();
         }
 
         void IuicTableToolbar.AddComboBoxItems(string a_s_items)
         {
             // Each line is one "id|name" entry. A trailing newline gives an empty line, which
             // append_item skips.
-            string[] param_list = a_s_items.Split('\n');
-            foreach (string param in param_list)
+            string[] column_list = a_s_items.Split('\n');
+            foreach (string column in column_list)
             {
-                append_item(param);
+                append_item(column);
             }
             // Select the first object
             if (this.mComboColumn.Items.Count > 0)
@@ -66,11 +66,11 @@ namespace draveVik
             get
             {
                 string s_display_name = this.mComboColumn.Text;
-                foreach (KeyValuePair<string, string> diag in m_param_list)
+                foreach (KeyValuePair<string, string> pair in m_column_list)
                 {
-                    if (diag.Value == s_display_name)
+                    if (pair.Value == s_display_name)
                     {
-                        return diag.Key;
+                        return pair.Key;
                     }
                 }
                 return "";
@@ -78,7 +78,7 @@ namespace draveVik
             set
             {
                 string s_name;
-                if (m_param_list.TryGetValue(value, out s_name))
+                if (m_column_list.TryGetValue(value, out s_name))
                 {
                     int i_index = this.mComboColumn.FindStringExact(s_name);
                     if (i_index >= 0)
@@ -173,9 +173,9 @@ namespace draveVik
             string[] item = a_s_item.Split('|');
             // Fields after the second are ignored, and lines with an empty id or name are skipped.
             // A repeated id is ignored and keeps its first name.
-            if (item.Length >= 2 && item[0].Length > 0 && item[1].Length > 0 && !m_param_list.ContainsKey(item[0]))
+            if (item.Length >= 2 && item[0].Length > 0 && item[1].Length > 0 && !m_column_list.ContainsKey(item[0]))
             {
-                m_param_list.Add(item[0],item[1]);
+                m_column_list.Add(item[0],item[1]);
                 mComboColumn.Items.Add(item[1]);
             }
         }
