@@ -97,7 +97,7 @@ namespace draveVik
 			this.m_text_box.BackColor = System.Drawing.SystemColors.Window;
 			this.m_text_box.ContextMenuStrip = this.m_context_menu;
 			this.m_text_box.Dock = DockStyle.Fill;
-			this.m_text_box.Font = new System.Drawing.Font ("Courier New", (float)11.25, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(204)));
+			this.m_text_box.Font = new System.Drawing.Font ("Courier New", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(204)));
 			this.m_text_box.Location = new System.Drawing.Point(0, 0);
 			this.m_text_box.Multiline = true;
 			this.m_text_box.Name = "m_text_box";
